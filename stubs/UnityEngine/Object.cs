@@ -46,7 +46,7 @@ namespace UnityEngine
 				{
 					foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
 					{
-						if (!f.IsNotSerialized && (f.IsPublic || t.Assembly == typeof(Object).Assembly))
+						if (!f.IsDefined(typeof(NonSerializedAttribute), false) && (f.IsPublic || t.Assembly == typeof(Object).Assembly))
 							f.SetValue(copy, f.GetValue(source));
 					}
 				}
