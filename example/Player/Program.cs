@@ -19,15 +19,17 @@ public static class Program
 	public static int Main(string[] args)
 	{
 		string prefs = "prefs.txt";
-		for (int i = 0; i + 1 < args.Length; i += 2)
+		for (int i = 0; i < args.Length; i += 2)
 		{
-			string[] size = args[i + 1].Split('x');
-			if (args[i] == "--prefs")
-				prefs = args[i + 1];
-			else if (args[i] == "--screen" && size.Length == 2)
+			string value = i + 1 < args.Length ? args[i + 1] : "";
+			string[] size = value.Split('x');
+			int width, height;
+			if (args[i] == "--prefs" && value != "")
+				prefs = value;
+			else if (args[i] == "--screen" && size.Length == 2 && int.TryParse(size[0], out width) && int.TryParse(size[1], out height))
 			{
-				Screen.width = int.Parse(size[0]);
-				Screen.height = int.Parse(size[1]);
+				Screen.width = width;
+				Screen.height = height;
 			}
 			else
 			{
