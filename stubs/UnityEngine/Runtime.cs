@@ -168,7 +168,6 @@ namespace UnityEngine
 				if (m)
 					m.Call("Update");
 			}
-			invokes.RemoveAll(i => !i.target);
 			Invocation due;
 			while ((due = invokes.Where(i => i.time <= Time.time).OrderBy(i => i.time).FirstOrDefault()) != null)
 			{
