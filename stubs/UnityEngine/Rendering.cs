@@ -1,6 +1,8 @@
 // Stands in for the Unity engine: drawing, camera, screen and sound keep their state only; nothing
 // is rendered or heard.
 using System;
+using System.Collections.Generic;
+using System.Linq;
 
 namespace UnityEngine
 {
@@ -24,9 +26,24 @@ namespace UnityEngine
 		}
 
 		internal virtual float alpha { get { return sharedMaterial.color.a; } }
+
+		// The points of what it draws, in the world: the camera culls by their extent.
+		internal virtual IEnumerable<Vector3> drawn { get { return new[] { transform.position }; } }
 	}
 
-	public class MeshRenderer : Renderer { }
+	public class MeshRenderer : Renderer
+	{
+		internal override IEnumerable<Vector3> drawn
+		{
+			get
+			{
+				MeshFilter filter = GetComponent<MeshFilter>();
+				if (filter == null || filter.mesh == null)
+					return base.drawn;
+				return filter.mesh.vertices.Select(v => v + transform.position);
+			}
+		}
+	}
 
 	public class SpriteRenderer : Renderer
 	{
@@ -64,6 +81,11 @@ namespace UnityEngine
 		}
 
 		internal override float alpha { get { return Math.Max(startColor.a, endColor.a); } }
+
+		internal override IEnumerable<Vector3> drawn
+		{
+			get { return useWorldSpace ? positions : positions.Select(p => p + transform.position); }
+		}
 	}
 
 	public class TextMesh : Component
@@ -145,10 +167,12 @@ namespace UnityEngine
 			return new Vector3(((p.x - c.x) / halfWidth + 1f) * Screen.width / 2f, ((p.y - c.y) / orthographicSize + 1f) * Screen.height / 2f, p.z - c.z);
 		}
 
-		internal bool Sees(Vector3 p)
+		// Whether the extent of the points meets the view.
+		internal bool Sees(IEnumerable<Vector3> points)
 		{
 			Vector3 c = transform.position;
-			return Math.Abs(p.x - c.x) <= halfWidth && Math.Abs(p.y - c.y) <= orthographicSize;
+			return points.Any() && points.Min(p => p.x) <= c.x + halfWidth && points.Max(p => p.x) >= c.x - halfWidth
+				&& points.Min(p => p.y) <= c.y + orthographicSize && points.Max(p => p.y) >= c.y - orthographicSize;
 		}
 	}
 

@@ -226,8 +226,8 @@ namespace UnityEngine
 			held = null;
 		}
 
-		// The scene objects that show: an enabled renderer, not fully transparent, in the camera's
-		// view.
+		// The scene objects that show: an enabled renderer, not fully transparent, drawing within
+		// the camera's view.
 		public static List<GameObject> OnScreen()
 		{
 			Camera camera = Camera.main;
@@ -235,7 +235,7 @@ namespace UnityEngine
 			{
 				Renderer r = go ? go.renderer : null;
 				TextMesh text = r ? go.GetComponent<TextMesh>() : null;
-				return r && r.enabled && (text ? text.color.a : r.alpha) > 0f && camera.Sees(go.transform.position);
+				return r && r.enabled && (text ? text.color.a : r.alpha) > 0f && camera.Sees(r.drawn);
 			}).ToList();
 		}
 	}
