@@ -140,6 +140,8 @@ public class GameWidget : MonoBehaviour {
 		history.RemoveRange(id + 1, history.Count - id - 1);
 		MovesLeft = Moves - id;
 		Recut(false);
+		// A tutorial's step is the number of moves made.
+		GameController.instance.TutorialWidget.GetComponent<TutorialWidget>().SetStep(id);
 	}
 
 	public bool TestMove(int id, Point start, Point end) {

@@ -149,12 +149,25 @@ public class PlayerTests
 	}
 
 	[Fact]
+	public void UndoBringsBackTheHintOfThatMove()
+	{
+		Play.Level(2);
+		string next = Play.Run("drag 15 3 12 8", "wait 1");
+		Assert.Equal(2, Count(next, "TutorialObject\\(Clone\\) Corner"));
+		string back = Play.Run("tap 8.5 1", "wait 0.5");
+		Assert.Contains("TutorialObject(Clone) ArrowLarge", back);
+		Assert.Equal(3, Count(back, "TutorialObject\\(Clone\\) Corner"));
+	}
+
+	[Fact]
 	public void NarrowScreenNarrowsTheBoard()
 	{
 		Play.Start("Game", 1024, 768);
 		string screen = Play.Run("wait 1.6");
 		Assert.Equal(16, GlobalSettings.LIMIT_X);
 		Assert.Contains("GridDot(Clone) x165", screen);
+		Assert.Contains("block 0", screen);
+		Assert.Contains("TargetLine(Clone)", screen);
 		Assert.Equal(new Vector3(3f, 6f, 0f), GameObject.Find("PreviousButton").transform.position);
 		Assert.Equal(new Vector3(17f, 6f, 0f), GameObject.Find("NextButton").transform.position);
 	}
