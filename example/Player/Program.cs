@@ -148,10 +148,7 @@ public static class Program
 			{
 				if (!groups.ContainsKey(go.name))
 					groups[go.name] = new List<Vector3>();
-				for (int i = 0; line && i < line.positionCount; i++)
-					groups[go.name].Add(go.transform.position + line.GetPosition(i));
-				if (!line)
-					groups[go.name].Add(go.transform.position);
+				groups[go.name].AddRange(go.renderer.drawn);
 				counts[go.name] = counts.ContainsKey(go.name) ? counts[go.name] + 1 : 1;
 				alphas[go.name] = line ? line.startColor.a : go.renderer.sharedMaterial.color.a;
 			}

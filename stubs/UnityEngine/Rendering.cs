@@ -27,13 +27,14 @@ namespace UnityEngine
 
 		internal virtual float alpha { get { return sharedMaterial.color.a; } }
 
-		// The points of what it draws, in the world: the camera culls by their extent.
-		internal virtual IEnumerable<Vector3> drawn { get { return new[] { transform.position }; } }
+		// The points of what it draws, in the world: the camera culls by their extent, and the host
+		// prints it.
+		public virtual IEnumerable<Vector3> drawn { get { return new[] { transform.position }; } }
 	}
 
 	public class MeshRenderer : Renderer
 	{
-		internal override IEnumerable<Vector3> drawn
+		public override IEnumerable<Vector3> drawn
 		{
 			get
 			{
@@ -57,7 +58,6 @@ namespace UnityEngine
 
 		public Color startColor { get; private set; } = Color.white;
 		public Color endColor { get; private set; } = Color.white;
-		public int positionCount { get { return positions.Length; } }
 
 		public void SetVertexCount(int count)
 		{
@@ -69,11 +69,6 @@ namespace UnityEngine
 			positions[index] = position;
 		}
 
-		public Vector3 GetPosition(int index)
-		{
-			return positions[index];
-		}
-
 		public void SetColors(Color start, Color end)
 		{
 			startColor = start;
@@ -82,7 +77,7 @@ namespace UnityEngine
 
 		internal override float alpha { get { return Math.Max(startColor.a, endColor.a); } }
 
-		internal override IEnumerable<Vector3> drawn
+		public override IEnumerable<Vector3> drawn
 		{
 			get { return useWorldSpace ? positions : positions.Select(p => p + transform.position); }
 		}
