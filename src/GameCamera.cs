@@ -18,6 +18,6 @@ public class GameCamera : MonoBehaviour
 
         // Visible width in whole units, rounded down to an even number; e.g. 16:9 gives 12*1.778/2
         // = 10.67, so 10*2 = 20.
-        GlobalSettings.LIMIT_X = (int)((GlobalSettings.SIZE_Y * aspect)/2f + 0.005f) * 2;
+        GlobalSettings.LIMIT_X = (int)((Camera.main.orthographicSize * 2f * aspect)/2f + 0.005f) * 2;
     }
 }

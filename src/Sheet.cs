@@ -12,6 +12,7 @@ public class Sheet : MonoBehaviour {
 	private Vector3 positionEnd;
 
 	private bool animating = false;
+	private bool dragging = false;
 
 	public void Show(bool dofade) {
 		if (visible == false) {
@@ -60,8 +61,10 @@ public class Sheet : MonoBehaviour {
 	}
 
 	void OnMouseDown() {
-		// Input is ignored while a sheet is sliding, so a drag cannot start mid-animation.
+		// Input is ignored while a sheet is sliding, so a drag cannot start mid-animation, nor go on
+		// once the slide has finished.
 		if (animating) return;
+		dragging = true;
 		current = transform.position;
 		Vector3 mousePoint = new Vector3(Input.mousePosition.x, Input.mousePosition.y, 0);
 		// Keeps the grab offset so the sheet does not jump to put its origin under the cursor.
@@ -70,14 +73,15 @@ public class Sheet : MonoBehaviour {
 	}
 
 	void OnMouseDrag() {
-		if (animating) return;
+		if (animating || !dragging) return;
 		Vector3 mousePoint = new Vector3(Input.mousePosition.x, Input.mousePosition.y, 0);
 		current = Camera.main.ScreenToWorldPoint(mousePoint) + offset;
 		transform.position = current;
 	}
 
 	void OnMouseUp() {
-		if (animating) return;
+		if (animating || !dragging) return;
+		dragging = false;
 		// Snaps to whole units; casting to int below truncates, which matches only because the
 		// values are already rounded.
 		positionEnd = Snap(transform.position);

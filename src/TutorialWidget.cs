@@ -123,8 +123,8 @@ public class TutorialWidget : MonoBehaviour {
 				Hide ();
 			}
 		} else if (Level == 2) {
-			if (id == 1 && dx == -3 && dy == 5) { AdvanceStep(); return; }
-			if (id == 0 && dx == 5 && dy == -3) { AdvanceStep(); return; }
+			if (Step == 0 && id == 1 && dx == -3 && dy == 5) { AdvanceStep(); return; }
+			if (Step == 1 && id == 0 && dx == 5 && dy == -3) { AdvanceStep(); return; }
 			if (id == 0 && dx == -2 && dy == -2) { Step = -1; Hide (); return; }
 		} else if (Level == 3) {
 			if (id == 0 && dx == 2 && dy == -2) {

@@ -76,6 +76,10 @@ public class PlayerTests
 		string back = Play.Run("drag 5 9 5 14", "wait 1");
 		Assert.Equal(3, Play.Widget.MovesLeft);
 		Assert.Equal(Count(back, "block"), Count(back, @"block \d at \(0.00, 0.00\)"));
+
+		// A press while the sheet slides back is ignored, also once the slide has finished.
+		Play.Run("drag 12 8 12.05 8.05", "drag 11 7 14 10", "wait 1");
+		Assert.Equal(3, Play.Widget.MovesLeft);
 	}
 
 	[Fact]
@@ -170,6 +174,11 @@ public class PlayerTests
 		Assert.Contains("TargetLine(Clone)", screen);
 		Assert.Equal(new Vector3(3f, 6f, 0f), GameObject.Find("PreviousButton").transform.position);
 		Assert.Equal(new Vector3(17f, 6f, 0f), GameObject.Find("NextButton").transform.position);
+
+		Play.Start("Game", 640, 1136);
+		Play.Run("wait 0.1");
+		Assert.Equal(20, GlobalSettings.LIMIT_X);
+		Assert.Equal(new Vector3(1f, 6f, 0f), GameObject.Find("PreviousButton").transform.position);
 	}
 
 	[Fact]
