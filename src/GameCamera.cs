@@ -16,8 +16,8 @@ public class GameCamera : MonoBehaviour
         Camera.main.orthographicSize = aspect >= 1f ? camy : camx / aspect;
         Camera.main.transform.position = new Vector3(camx, camy, -10);
 
-        // Visible width in whole units, rounded down to an even number; e.g. 16:9 gives 12*1.778/2
+        // Visible width in whole units, rounded down to an even number; e.g. 16:9 gives 6*1.778
         // = 10.67, so 10*2 = 20.
-        GlobalSettings.LIMIT_X = (int)((Camera.main.orthographicSize * 2f * aspect)/2f + 0.005f) * 2;
+        GlobalSettings.LIMIT_X = (int)(Camera.main.orthographicSize * aspect + 0.005f) * 2;
     }
 }
