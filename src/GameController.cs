@@ -1,8 +1,8 @@
 using UnityEngine;
 
 public class GameController : MonoBehaviour {
-    private const int nx = 20;
-    private const int ny = 12;
+    private const int nx = GlobalSettings.SIZE_X;
+    private const int ny = GlobalSettings.SIZE_Y;
         
     public GameObject LevelNumberText;    
     public GameWidget GameWidgetObject;

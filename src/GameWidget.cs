@@ -8,8 +8,8 @@ using System.Linq;
  */
 public class GameWidget : MonoBehaviour {
 
-	const int nx = 20;
-	const int ny = 12;
+	const int nx = GlobalSettings.SIZE_X;
+	const int ny = GlobalSettings.SIZE_Y;
 
 	public class Point {
 		public int x, y;

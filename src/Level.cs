@@ -8,8 +8,8 @@ using System.Collections.Generic;
 
 public class Level {
 
-	const int nx = 20;
-	const int ny = 12;
+	const int nx = GlobalSettings.SIZE_X;
+	const int ny = GlobalSettings.SIZE_Y;
 	public int colorscheme;
 	public string name;
 	public int off_x;

@@ -37,8 +37,8 @@ public class Target : MonoBehaviour {
 	/// is drawn wherever a filled quarter meets an empty one.
 	/// </summary>
 	public void CreateTargetLines(int[,,] t) {
-		int COLUMNS = 20;
-		int ROWS = 12;
+		int COLUMNS = GlobalSettings.SIZE_X;
+		int ROWS = GlobalSettings.SIZE_Y;
 
 		for (int x=0; x<COLUMNS; x++) {
 			for (int y=0; y<ROWS; y++) {
