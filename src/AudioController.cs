@@ -49,12 +49,12 @@ public class AudioController : MonoBehaviour
         if (!GetMusicEnabled())
         {
             MusicVolume = 0f;
-            sounds[0].volume = 0f;
+            sounds[(int)Audio.MUSIC].volume = 0f;
         }
         else
         {
             MusicVolume = MUSIC_VOLUME;
-            sounds[0].volume = MUSIC_VOLUME;
+            sounds[(int)Audio.MUSIC].volume = MUSIC_VOLUME;
         }
 
         sounds[(int)Audio.MUSIC].Play();
