@@ -108,8 +108,8 @@ public class Sheet : MonoBehaviour {
 
 	private Vector3 Snap(Vector3 input) {
 		Vector3 pos = input;
-		pos.x = Mathf.Round(input.x / 1f) * 1f;
-		pos.y = Mathf.Round(input.y / 1f) * 1f;
+		pos.x = Mathf.Round(input.x);
+		pos.y = Mathf.Round(input.y);
 		return pos;
 	}
 }
