@@ -818,7 +818,7 @@ public class LevelLib {
 		level.AddSheet(new Level.LevelBoxShape(4, 6, 4, 4), 1);
 		level.AddSheet(new Level.LevelBoxShape(8, 2, 4, 4), 1);
 		level.AddTarget(new Level.LevelBoxShape(3, 3, 6, 4));
-		// Each box target is followed by its own cut-out. Swapping the order of lines 745 and 746
+		// Each box target is followed by its own cut-out. Swapping the order of the two lines below
 		// would pair the first cut-out with the second target's position instead.
 		level.ClearTarget(new Level.LevelBoxShape(5, 5, 4, 2));
 		level.AddTarget(new Level.LevelBoxShape(7, 5, 6, 4));
